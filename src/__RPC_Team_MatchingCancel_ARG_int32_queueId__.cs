@@ -1,0 +1,27 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace DataContract
+{
+    [Serializable, ProtoContract(Name = @"__RPC_Team_MatchingCancel_ARG_int32_queueId__")]
+    public class __RPC_Team_MatchingCancel_ARG_int32_queueId__ : IExtensible
+    {
+        private IExtension extensionObject;
+
+        /// <summary>
+        /// Optional with default 0. Cancelling queue 0 sends an empty body, which still decodes as
+        /// QueueId 0.
+        /// </summary>
+        private int _QueueId;
+        [ProtoMember(1, IsRequired = false, Name = @"QueueId", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
+        public int QueueId
+        {
+            get { return _QueueId; }
+            set { _QueueId = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace DataContract
+{
+    /// <summary>
+    /// Reply holding an int result. A 0 result equals the default and is not written, so an empty
+    /// body decodes as 0.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"__RPC_Team_TeamMessage_RET_int32__")]
+    public class __RPC_Team_TeamMessage_RET_int32__ : IExtensible
+    {
+        private IExtension extensionObject;
+
+        private int _ReturnValue;
+        [ProtoMember(1, IsRequired = false, Name = @"ReturnValue", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
+        public int ReturnValue
+        {
+            get { return _ReturnValue; }
+            set { _ReturnValue = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
