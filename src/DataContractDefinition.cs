@@ -196,6 +196,183 @@ namespace DataContract
       { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
+  [global::System.Serializable, pb::ProtoContract(Name=@"Uint64Array")]
+  public class Uint64Array : pb::IExtensible
+  {
+    public Uint64Array() {}
+    
+    private readonly global::System.Collections.Generic.List<ulong> _Items = new global::System.Collections.Generic.List<ulong>();
+    [pb::ProtoMember(1, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<ulong> Items
+    {
+      get { return _Items; }
+    }
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"Int64Array")]
+  public class Int64Array : pb::IExtensible
+  {
+    public Int64Array() {}
+    
+    private readonly global::System.Collections.Generic.List<long> _Items = new global::System.Collections.Generic.List<long>();
+    [pb::ProtoMember(1, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<long> Items
+    {
+      get { return _Items; }
+    }
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// No file names a field of QueueInfo or of the other field-less classes below, so they declare
+  /// none: what a peer sends inside is kept, written back out, and read by field number with
+  /// ProtoBuf.Extensible.
+  /// </summary>
+  [global::System.Serializable, pb::ProtoContract(Name=@"QueueInfo")]
+  public class QueueInfo : pb::IExtensible
+  {
+    public QueueInfo() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"TeamMsg")]
+  public class TeamMsg : pb::IExtensible
+  {
+    public TeamMsg() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"MatchingResult")]
+  public class MatchingResult : pb::IExtensible
+  {
+    public MatchingResult() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"ChatMessageContent")]
+  public class ChatMessageContent : pb::IExtensible
+  {
+    public ChatMessageContent() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"PositionData")]
+  public class PositionData : pb::IExtensible
+  {
+    public PositionData() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"DamageUnit")]
+  public class DamageUnit : pb::IExtensible
+  {
+    public DamageUnit() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+#if UNITY_EDITOR || UNITY_ANDROID || UNITY_IPHONE
+  [global::System.Serializable, pb::ProtoContract(Name=@"Int32Array")]
+  public class Int32Array : pb::IExtensible
+  {
+    public Int32Array() {}
+    
+    private readonly global::System.Collections.Generic.List<int> _Items = new global::System.Collections.Generic.List<int>();
+    [pb::ProtoMember(1, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> Items
+    {
+      get { return _Items; }
+    }
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"Dict_int_int_Data")]
+  public class Dict_int_int_Data : pb::IExtensible
+  {
+    public Dict_int_int_Data() {}
+    
+    private readonly global::System.Collections.Generic.Dictionary<int, int> _Data = new global::System.Collections.Generic.Dictionary<int, int>();
+    [pb::ProtoMember(1, Name=@"Data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.Dictionary<int, int> Data
+    {
+      get { return _Data; }
+    }
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"DictIntUint64Array")]
+  public class DictIntUint64Array : pb::IExtensible
+  {
+    public DictIntUint64Array() {}
+    
+    private readonly global::System.Collections.Generic.Dictionary<int, global::DataContract.Uint64Array> _Data = new global::System.Collections.Generic.Dictionary<int, global::DataContract.Uint64Array>();
+    [pb::ProtoMember(1, Name=@"Data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.Dictionary<int, global::DataContract.Uint64Array> Data
+    {
+      get { return _Data; }
+    }
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"SellHistoryList")]
+  public class SellHistoryList : pb::IExtensible
+  {
+    public SellHistoryList() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"BagBaseData")]
+  public class BagBaseData : pb::IExtensible
+  {
+    public BagBaseData() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, pb::ProtoContract(Name=@"LogicTitleData")]
+  public class LogicTitleData : pb::IExtensible
+  {
+    public LogicTitleData() {}
+
+    private pb::IExtension extensionObject;
+    pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+      { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+#endif
+
 	#endregion
 	
 }
