@@ -28,7 +28,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J13_CharacterDetailRoundTrips()
+        public void CharacterDetailRoundTrips()
         {
             var history = new SellHistoryList();
             Extensible.AppendValue(history, 1, 42);
@@ -57,7 +57,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J14_AccountsRoundTrip()
+        public void AccountsRoundTrip()
         {
             var list = new GMAccountList();
             list.Accounts.Add(new GMAccount { Id = 1, Name = "admin", Priority = 9 });
@@ -68,7 +68,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J15_MailsRoundTrip()
+        public void MailsRoundTrip()
         {
             var list = new GmMailList { NextIdx = 6 };
             list.Mails.Add(Mail());
@@ -80,7 +80,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J16_BroadcastsRoundTrip()
+        public void BroadcastsRoundTrip()
         {
             var broadcast = new GmBroadcastData { Id = 3, Time = 10, Content = "Maintenance at noon", Gm = "gm2", isrepeat = 1, repeatstartTime = 20, repeatendTime = 30, repeatlapseTime = 5 };
             broadcast.Servers.AddRange(new[] { 1u, 2u });
@@ -96,7 +96,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J17_LogicDataRoundTrips()
+        public void LogicDataRoundTrips()
         {
             var equips = new BagBaseData();
             Extensible.AppendValue(equips, 2, "sword");
@@ -124,7 +124,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J18_LogsRoundTrip()
+        public void LogsRoundTrip()
         {
             var list = new GmLogDataList();
             list.Record.Add(new GmLogData { Id = 1, Accout = "gm1", Content = "ban 9", Ip = "127.0.0.1", Savetime = "2026-12-14 06:00", reason = "spam" });

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DataContract.Tests
 {
-    /// <summary>The wire rules that the jobs rest on, asserted on the bytes.</summary>
+    /// <summary>The wire rules that the classes' comments state, asserted on the bytes.</summary>
     public class RuleTests
     {
         private static byte[] Hex(string hex)

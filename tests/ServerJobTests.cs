@@ -80,7 +80,7 @@ namespace DataContract.Tests
         };
 
         [Theory, MemberData(nameof(TeamRequests))]
-        public void J1_TeamRequestsRoundTrip(string rpc, Action check)
+        public void TeamRequestsRoundTrip(string rpc, Action check)
         {
             Assert.NotNull(rpc);
             check();
@@ -104,7 +104,7 @@ namespace DataContract.Tests
         };
 
         [Theory, MemberData(nameof(TeamReplies))]
-        public void J2_TeamRepliesRoundTrip(string rpc, Action check)
+        public void TeamRepliesRoundTrip(string rpc, Action check)
         {
             Assert.NotNull(rpc);
             check();
@@ -136,7 +136,7 @@ namespace DataContract.Tests
         [InlineData(typeof(CommonBrokerStatus))]
         [InlineData(typeof(SceneBrokerStatus))]
         [InlineData(typeof(LoginBrokerStatus))]
-        public void J3_StatusRoundTrips(Type wrapper)
+        public void StatusRoundTrips(Type wrapper)
         {
             dynamic status = Activator.CreateInstance(wrapper);
             status.CommonStatus = Common();
@@ -155,7 +155,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J4_RankChangesRoundTrip()
+        public void RankChangesRoundTrip()
         {
             var list = new RankChangeDataList { CharacterId = 123456789012, Name = "Hero", ServerId = 3 };
             list.Changes.Add(new RankChangeData { RankType = 1, Value = 300 });
@@ -168,7 +168,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J5_ObjectLocationsRoundTrip()
+        public void ObjectLocationsRoundTrip()
         {
             var list = new ObjSceneDataList();
             list.Objs.Add(new ObjSceneData { ObjId = 77, ServerId = 2, SceneId = 3, SceneGuid = 1UL << 50, Pos = Peer<PositionData>() });
@@ -180,7 +180,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J6_DamageTallyRoundTrips()
+        public void DamageTallyRoundTrips()
         {
             var tally = new DamageListForServer { TotalDamage = 5000, LastPlayer = 88 };
             tally.Data.Add(Peer<DamageUnit>());
@@ -195,7 +195,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J7_RechargeRequestRoundTrips()
+        public void RechargeRequestRoundTrips()
         {
             var d = Wire.RoundTrip(new RechargeArgs { Platform = "android", Type = 1, Price = 6.5f, rechargeId = 101, OrderId = "ord-1", Stone = 60 });
 
@@ -203,7 +203,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J8_PaymentRecordsRoundTrip()
+        public void PaymentRecordsRoundTrip()
         {
             var list = new PayDBDataList();
             list.Record.Add(new PayDBData { id = 1, uid = "u1", playerid = "p1", pac = "pac", orderid = "o1", paytype = "card", amount = 600, state = 1, bankdatetime = "2026-12-14 06:00", extinfo = 9 });
@@ -217,7 +217,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J9_PrepareLogicDataRoundTrips()
+        public void PrepareLogicDataRoundTrips()
         {
             var d = Wire.RoundTrip(new PrepareLogicData { ServerId = 4, SceneGuid = 99, Device = "phone", Channel = "ch", ChannelLogin = "cl", OpenId = "open", Ip = "10.0.0.1" });
 
@@ -225,7 +225,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J10_AllianceDataRoundTrips()
+        public void AllianceDataRoundTrips()
         {
             var alliance = new AllianceDataToScene { AllianceId = 12, Name = "Wolves", Level = 3, Ladder = 2 };
             alliance.None.AddRange(new[] { 5, -1 });
@@ -284,7 +284,7 @@ namespace DataContract.Tests
         };
 
         [Theory, MemberData(nameof(Containers))]
-        public void J11_SharedContainersRoundTrip(string container, Action check)
+        public void SharedContainersRoundTrip(string container, Action check)
         {
             Assert.NotNull(container);
             check();
@@ -303,7 +303,7 @@ namespace DataContract.Tests
 
         /// <summary>Every class, the client build's included, keeps a field it does not declare.</summary>
         [Theory, MemberData(nameof(Contracts))]
-        public void J12_UnknownFieldSurvives(Type contract)
+        public void UnknownFieldSurvives(Type contract)
         {
             var message = (IExtensible)Activator.CreateInstance(contract);
             Extensible.AppendValue(message, 99, "from a newer peer");
@@ -316,7 +316,7 @@ namespace DataContract.Tests
         }
 
         [Fact]
-        public void J12_PeerFieldsInANestedMessagePassThrough()
+        public void PeerFieldsInANestedMessagePassThrough()
         {
             var reply = Convert.FromHexString("0A05082A120178");
 
