@@ -322,7 +322,7 @@ namespace DataContract
             }
         }
 
-        [System.ComponentModel.DefaultValue(0f), ProtoBuf.ProtoMember(4, IsRequired=false, DataFormat=ProtoBuf.DataFormat.TwosComplement, Name="LastPlayer")]
+        [System.ComponentModel.DefaultValue(0), ProtoBuf.ProtoMember(4, IsRequired=false, DataFormat=ProtoBuf.DataFormat.TwosComplement, Name="LastPlayer")]
         public ulong LastPlayer
         {
             get
