@@ -1,12 +1,3 @@
-using System;
-using System.IO;
-using System.Collections.Generic;
-
-using MemoryStream = System.IO.MemoryStream;
-using DictionaryEntry = System.Collections.DictionaryEntry;
-using ProtoBuf;
-using ProtoBuf.Meta;
-
 namespace DataContract
 {
 	#if UNITY_EDITOR || UNITY_ANDROID || UNITY_IPHONE
